@@ -290,14 +290,13 @@ namespace RemoteControlForAnalyze
                     {
                         Thread.Sleep(0);
                     }
-                    // 受信データを1行分格納
-                    data_from_rx_buffer.Add(s);
-
                     // キャリッジリターンを認識したら受信データ格納を終了する。
                     if (0x0d == s)
                     {
                         break;
                     }
+                    // 受信データを1行分格納
+                    data_from_rx_buffer.Add(s);
                 }
                 if (data_from_rx_buffer.Count > 0)
                 {

@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Design.Vallatro.TS.Microsoft.CompactFramework;
+using RemoteControlForAnalyze;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters.Binary;
-using Interpretation.Linear_trainmodels;
 
 namespace RH_125AT
 {

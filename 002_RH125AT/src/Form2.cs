@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using System.Threading;
+using RemoteControlForAnalyze;
 
 namespace RH_125AT
 {

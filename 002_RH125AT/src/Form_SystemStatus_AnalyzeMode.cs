@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using RemoteControlForAnalyze;
 
 namespace RH_125AT
 {
@@ -32,7 +33,7 @@ namespace RH_125AT
         /// </summary>
         Brush[] box_colors = new Brush[] { Brushes.Red, Brushes.Yellow, Brushes.Green };
 
-        public Form_SystemStatus_AnalyzeMode(RemoteCommand Remote)
+        internal Form_SystemStatus_AnalyzeMode(RemoteCommand Remote)
         {
             this.Remote = Remote;
             InitializeComponent();
