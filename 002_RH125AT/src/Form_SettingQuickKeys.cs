@@ -31,14 +31,14 @@ namespace RH_125AT
         /// <summary>
         /// The System Quick Keys of the favorites list with the quick key fl
         /// </summary>
-        internal Form_SettingQuickKeys(RemoteCommand Remote, int fl) : this(Remote, "SQK," + fl, "System Quick Keys")
+        internal Form_SettingQuickKeys(RemoteCommand Remote, int fl) : this(Remote, "SQK," + fl, "System Quick Keys of Favorites List Quick Key " + fl)
         {
         }
 
         /// <summary>
         /// The Department Quick Keys of the system with the quick key sys in the favorites list with the quick key fl
         /// </summary>
-        internal Form_SettingQuickKeys(RemoteCommand Remote, int fl, int sys) : this(Remote, "DQK," + fl + "," + sys, "Department Quick Keys")
+        internal Form_SettingQuickKeys(RemoteCommand Remote, int fl, int sys) : this(Remote, "DQK," + fl + "," + sys, "Department Quick Keys of Favorites List Quick Key " + fl + ", System Quick Key " + sys)
         {
         }
 
@@ -47,7 +47,7 @@ namespace RH_125AT
             this.Remote = Remote;
             this.command = command;
             InitializeComponent();
-            Text = title + " (" + command + ")";
+            Text = title;
             tree = new GuiTreeTreeView(treeView1);
         }
 
