@@ -118,7 +118,7 @@ namespace RH_125AT.Tests
         {
             get
             {
-                string dir = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
+                string dir = Path.GetDirectoryName(new Uri(typeof(StandIn).Assembly.CodeBase).LocalPath);
                 while (!File.Exists(Path.Combine(dir, "RH_125AT.csproj")))
                     dir = Path.GetDirectoryName(dir);
                 return dir;

@@ -109,8 +109,8 @@ namespace RH_125AT.Tests
                 int[] first = Ui.Run(() => (int[])Ui.Field<int[]>(status, "Bars").Clone());
                 Ui.WaitFor(() => !Ui.Field<int[]>(status, "Bars").SequenceEqual(first));
 
-                main.Show("conventional_scan");
-                Assert.True(Ui.Run(() => status.IsDisposed));
+                main.Scanner.Console("screen conventional_scan");
+                Ui.WaitFor(() => status.IsDisposed);
             }
         }
 
