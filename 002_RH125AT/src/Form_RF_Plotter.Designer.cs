@@ -49,8 +49,7 @@ namespace RH_125AT
             // 
             // Form_RF_Plotter
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(602, 250);
             this.ControlBox = false;
             this.Controls.Add(this.pictureBox1);
