@@ -27,8 +27,7 @@ namespace RH_125AT
         private void Form_RF_Plotter_Load(object sender, EventArgs e)
         {
             library lib = new library();
-            uint center;
-            uint.TryParse(Remote.Get_Value("RfPowerPlot", "CenterFreq"), out center);     // in 100 Hz
+            uint center = uint.Parse(Remote.Get_Value("RfPowerPlot", "CenterFreq"));     // in 100 Hz
             uint span = lib.lib_GetVal(analyze.band_scope_span, Remote.Get_Value("RfPowerPlot", "Span"));
             uint step = lib.lib_GetVal(analyze.band_scope_step, Remote.Get_Value("RfPowerPlot", "Step"));
             analyze.InitializeBandScopeParameter(center, span, step);
