@@ -47,9 +47,20 @@ namespace RH_125AT.Tests
             }
         }
 
-        internal static T Run<T>(Func<T> f) { return (T)Marshal.Invoke(f); }
+        internal static T Run<T>(Func<T> f)
+        {
+            Control m = Marshal;
+            Thread t = thread;
+            if (!m.InvokeRequired)
+                return f();
+            IAsyncResult result = m.BeginInvoke(f);
+            while (!result.AsyncWaitHandle.WaitOne(50))
+                if (!t.IsAlive)         // the UI thread ended (Application.Exit) before it ran f: run it on a new one
+                    return Run(f);
+            return (T)m.EndInvoke(result);
+        }
 
-        internal static void Run(Action a) { Marshal.Invoke(a); }
+        internal static void Run(Action a) { Run(() => { a(); return 0; }); }
 
         /// <summary>Runs an action that may open a modal dialog, without waiting for it</summary>
         internal static void Post(Action a) { Marshal.BeginInvoke(a); }
