@@ -104,6 +104,12 @@ namespace RH_125AT.Tests
                 Ui.WaitFor(() => main.Text("opt_Hold3C") == "Off");
                 main.Wheel("button_C", -120);
                 Ui.WaitFor(() => main.Text("opt_Tgid") != searched);
+
+                // in the Close Call Hits department the wheel moves the hits
+                main.Show("cchits_with_scan");
+                string hit = main.Text("button_C");
+                main.Wheel("button_C", -120);
+                Ui.WaitFor(() => main.Text("button_C") != hit);
             }
         }
 
