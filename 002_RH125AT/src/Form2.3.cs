@@ -1065,6 +1065,7 @@ namespace RH_125AT
             {
                 rcmd.Close();
                 rcmd = null;
+                Logging.Close();
             }
         }
 

@@ -142,10 +142,7 @@ namespace RH_125AT.Tests
                 Func<string> log = () =>
                 {
                     Ui.Run(() => Ui.Field<ToolStripMenuItem>(main.Form, "flashLogFileToolStripMenuItem").PerformClick());
-                    // Logging joins folder and name with a backslash, as on the scanner's Windows PCs
-                    string file = Directory.GetFiles(Path.GetDirectoryName(folder), Path.GetFileName(folder) + "*.log").Single();
-                    using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                        return reader.ReadToEnd();
+                    return ReadLog(folder);
                 };
                 string text = log();
                 Assert.Contains("Tx : PSI,", text);
@@ -157,16 +154,28 @@ namespace RH_125AT.Tests
             }
         }
 
+        static string ReadLog(string folder)
+        {
+            // Logging joins folder and name with a backslash, as on the scanner's Windows PCs
+            string file = Directory.GetFiles(Path.GetDirectoryName(folder), Path.GetFileName(folder) + "*.log").Single();
+            using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd();
+        }
+
         [Fact]
         public void Closing_the_main_window_closes_the_link()
         {
-            using (MainWindow main = new MainWindow())
+            string folder = Path.Combine(Path.GetTempPath(), "rh536_log_" + Guid.NewGuid().ToString("N"));
+            using (MainWindow main = new MainWindow(true, folder))
             {
                 VirtualSerialClass port = main.Get<VirtualSerialClass>("serialPort1");
+                main.Click("button_A");
                 Ui.Run(() => main.Form.Close());
 
                 Assert.Null(main.Get<RemoteCommand>("rcmd"));
                 Assert.Null(Ui.Run(() => Ui.Field<System.Net.Sockets.UdpClient>(port, "UdpSocket")));
+                // closing wrote the log out, up to the last command sent, without Flush Log
+                Assert.Contains("Tx : HLD,SYS,", ReadLog(folder));
             }
         }
     }
