@@ -149,7 +149,7 @@ namespace RemoteControlForAnalyze
                         break;
                     }
                     k += n;
-                    if (i < 99)
+                    if (i < 98)
                     {
                         j = k + n;
                     }
@@ -207,7 +207,7 @@ namespace RemoteControlForAnalyze
                 string buf = data[2];
                 string Setting_frequency = buf.TrimEnd('M', 'H', 'z');  // 文字列 "数値+周波数表記" から 文字列 "数値" を取得
                 Setting_frequency = Setting_frequency.Trim();   // " 101.500.0 MHz" のように半角のスペースが入っているので消す
-                Setting_frequency = Setting_frequency.Remove(Setting_frequency.IndexOf("."), 1);    // 101.500.0 --> 1015000 
+                Setting_frequency = Setting_frequency.Replace(".", "");    // 101.500.0 --> 1015000 
 
                 uint pos = GetPositionOfBandScopeBar(uint.Parse(Setting_frequency));  // バーの位置を計算で求める
 

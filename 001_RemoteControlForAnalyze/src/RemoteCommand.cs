@@ -93,9 +93,15 @@ namespace RemoteControlForAnalyze
                         analyzeData.Enqueue(packets);
                     }
                 }
-                else if (packets[0] == waitingCommand)
+                else
                 {
-                    commandResponse = packets;
+                    lock (this)
+                    {
+                        if (packets[0] == waitingCommand)
+                        {
+                            commandResponse = packets;
+                        }
+                    }
                 }
             }
         }
@@ -111,8 +117,11 @@ namespace RemoteControlForAnalyze
         /// </summary>
         public string[] Send_Command(string command)
         {
-            commandResponse = null;
-            waitingCommand = command.Split(',')[0];
+            lock (this)
+            {
+                commandResponse = null;
+                waitingCommand = command.Split(',')[0];
+            }
             Send(command);
 
             DateTime limit = DateTime.Now.AddMilliseconds(2000);
@@ -121,8 +130,11 @@ namespace RemoteControlForAnalyze
                 System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
-            waitingCommand = null;
-            return commandResponse;
+            lock (this)
+            {
+                waitingCommand = null;
+                return commandResponse;
+            }
         }
 
         /// <summary>

@@ -75,12 +75,15 @@ namespace RemoteControlForAnalyze
 
             wp = (wp + size) & (BuffSize - 1);  // バッファサイズで折り返す
 
-            // データ格納可能
-            bool b = ((wp) != (rp));
+            // データ格納可能 (空き容量がsize以上)
+            bool b = (size <= ((rp - this.wp - 1) & (BuffSize - 1)));
             if (b) 
             {
-                // リングバッファへ格納できる場合、dataの全データをリングバッファへコピーする
-                data.CopyTo(buff, this.wp);
+                // リングバッファへ格納できる場合、dataのsizeバイトをバッファの終端で折り返してリングバッファへコピーする
+                for (uint i = 0; i < size; i++)
+                {
+                    buff[(this.wp + i) & (BuffSize - 1)] = data[i];
+                }
                 this.wp = wp;
             }
             return b;

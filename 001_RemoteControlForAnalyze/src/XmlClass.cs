@@ -32,8 +32,8 @@ namespace RemoteControlForAnalyze
                     string footer_no = footer.GetAttribute("No");
                     string footer_EOT = footer.GetAttribute("EOT");
 
-                    // 도착한 footer가 시작을 의미하면...
-                    if (footer_no == "1")
+                    // 도착한 footer가 시작을 의미하거나 buffer가 비어 있으면...
+                    if (footer_no == "1" || GetXmlBuffer() == null)
                     {
                         //xml buffer를 지령한다.
                         SetXmlBuffer(xml_data);
@@ -59,14 +59,16 @@ namespace RemoteControlForAnalyze
 
             serialPort.WriteLine(msg);
 
+            DateTime limit = DateTime.Now.AddMilliseconds(2000);
             do
             {
                 System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
-            while (GetReceivingXmlStatus());
+            while (GetReceivingXmlStatus() && DateTime.Now < limit);
 
-            return GetXmlBuffer();
+            // 종료 footer가 도착하지 않으면 null을 반환합니다.
+            return GetReceivingXmlStatus() ? null : GetXmlBuffer();
         }
 
         private XmlDocument Analyze_Xml_Response(string msg)

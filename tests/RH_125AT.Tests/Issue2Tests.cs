@@ -163,6 +163,21 @@ namespace RH_125AT.Tests
         }
 
         [Fact]
+        public void The_ring_buffer_takes_a_block_across_its_end_and_refuses_one_past_its_free_room()
+        {
+            RingBuffer ring = new RingBuffer(8);
+            byte b;
+            Assert.True(ring.Sets(new byte[] { 1, 2, 3, 4, 5, 6 }, 6));
+            while (ring.Get(out b)) { }
+            Assert.True(ring.Sets(new byte[] { 7, 8, 9, 10 }, 4));     // bytes 6, 7, 0, 1
+            Assert.False(ring.Sets(new byte[] { 11, 12, 13, 14, 15 }, 5));  // 3 bytes free
+            List<byte> read = new List<byte>();
+            while (ring.Get(out b))
+                read.Add(b);
+            Assert.Equal(new byte[] { 7, 8, 9, 10 }, read);
+        }
+
+        [Fact]
         public void Closing_the_main_window_closes_the_link()
         {
             string folder = Path.Combine(Path.GetTempPath(), "rh536_log_" + Guid.NewGuid().ToString("N"));

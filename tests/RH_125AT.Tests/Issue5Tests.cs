@@ -45,6 +45,19 @@ namespace RH_125AT.Tests
         }
 
         [Fact]
+        public void A_list_that_the_scanner_does_not_answer_ends_empty()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Scanner.Console("quit");
+                System.Threading.Thread.Sleep(500);
+                bool ended = false;
+                Ui.Post(() => { Assert.Null(main.Remote.SendGLTCommand("AFREQ", "")); ended = true; });     // as Review Avoids lists it
+                Ui.WaitFor(() => ended);
+            }
+        }
+
+        [Fact]
         public void Review_avoids_for_tgid_lists_an_avoided_searched_tgid_of_the_current_system_and_stops_avoiding_it()
         {
             using (MainWindow main = new MainWindow())

@@ -139,6 +139,15 @@ namespace RH_125AT.Tests
         }
 
         [Fact]
+        public void Band_scope_takes_a_frequency_written_with_two_dots()
+        {
+            Analyze analyze = new Analyze();
+            analyze.InitializeBandScopeParameter(1015000, 2000, 1250);     // 101.5 MHz, 2 MHz span, 12.5 kHz step: 20 kHz a bar
+            analyze.SetBandScopeBarLevel(new[] { "AST", "BAND_SCOPE", " 101.520.0 MHz", "50" }, false);
+            Assert.Equal(120u, analyze.GetBandScopeBarLevel(51));
+        }
+
+        [Fact]
         public void Rf_power_plot_opens_on_its_screen_raises_bars_at_signals_moves_the_sweep_and_closes_on_another()
         {
             using (MainWindow main = new MainWindow())
