@@ -280,8 +280,8 @@ namespace RH_125AT
                 new GuiOption(opt_fto_Channel, "ToneOutChannel", "CH_No"),
                 new GuiOption(opt_fto_ToneA, "ToneOutChannel", "ToneA"),
                 new GuiOption(opt_fto_ToneB, "ToneOutChannel", "ToneB"),
-                new GuiOption(label_VolumeOffset, "WxChannel", "LVL"),
-                new GuiOption(label_IFX, "WxChannel", "IFX"),
+                new GuiOption(label_VolumeOffset, "ToneOutChannel", "LVL"),
+                new GuiOption(label_IFX, "ToneOutChannel", "IFX"),
             };
 
             // WXアラート

@@ -138,8 +138,8 @@ namespace RH_125AT
                 }
 
                 //write to GUI
-                drawOverWriteArea();
                 drawPlainTextView();
+                drawOverWriteArea();
                 drawPopupScreen();
 
                 if (View_Screen != LastScreenMode)
@@ -203,7 +203,7 @@ namespace RH_125AT
             String planText = "";
             foreach (String text in list_text)
             {
-                planText += text + '\r';
+                planText += text + '\n';
             }
             planText = planText.TrimEnd('\n');
 
@@ -742,7 +742,7 @@ namespace RH_125AT
                 strFreq = strFreq.Remove(MHzIndex);
 
             decimal tmpDecimal;
-            decimal.TryParse(strFreq, out tmpDecimal);
+            decimal.TryParse(strFreq, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tmpDecimal);
             tmpDecimal *= 10000;
             uint freq = (uint)tmpDecimal;
             String GsiIndex = freq.ToString("d4");
@@ -819,7 +819,7 @@ namespace RH_125AT
                 strFreq = strFreq.Remove(MHzIndex);
 
             decimal tmpDecimal;
-            decimal.TryParse(strFreq, out tmpDecimal);
+            decimal.TryParse(strFreq, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tmpDecimal);
             tmpDecimal *= 10000;
             uint freq = (uint)tmpDecimal;
             String GsiIndex = freq.ToString("d4");
@@ -959,7 +959,7 @@ namespace RH_125AT
             value = value.Trim();
 
             decimal tmpDecimal;
-            decimal.TryParse(value, out tmpDecimal);
+            decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tmpDecimal);
             tmpDecimal *= 10000;
             uint freq = (uint)tmpDecimal;
 
@@ -1006,7 +1006,7 @@ namespace RH_125AT
                     Freq = Freq.Trim();
 
                     decimal tmpDecimal;
-                    decimal.TryParse(Freq, out tmpDecimal);
+                    decimal.TryParse(Freq, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tmpDecimal);
                     tmpDecimal *= 10000;
                     uint freq = (uint)tmpDecimal;
 

@@ -18,7 +18,7 @@ namespace RH_125AT
         }
 
         /// <summary>
-        /// The event handler when the Form loads: read LCR,lat,lon,range
+        /// The event handler when the Form loads: read LCR,lat,lon,range, or tell the user and close
         /// </summary>
         private void Form_Location_Load(object sender, EventArgs e)
         {
@@ -28,6 +28,11 @@ namespace RH_125AT
                 textBox_Latitude.Text = reply[reply.Length - 3];
                 textBox_Longitude.Text = reply[reply.Length - 2];
                 textBox_Range.Text = reply[reply.Length - 1];
+            }
+            else
+            {
+                MessageBox.Show("The location could not be read.", Text);
+                Close();
             }
         }
 

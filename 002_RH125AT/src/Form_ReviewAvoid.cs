@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 using RemoteControlForAnalyze;
@@ -54,7 +55,7 @@ namespace RH_125AT
                 return;
             }
             decimal freq;
-            decimal.TryParse(listView1.SelectedItems[0].Text.Replace("MHz", "").Trim(), out freq);
+            decimal.TryParse(listView1.SelectedItems[0].Text.Replace("MHz", "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out freq);
             Remote.Send_AvoidCommand("AFREQ", ((uint)(freq * 10000)).ToString("d4"), "", "3");
             ListAvoids();
         }

@@ -32,7 +32,7 @@ namespace RH_125AT
         }
 
         /// <summary>
-        /// The event handler when the Form loads: read the values (the last 47 fields of the reply)
+        /// The event handler when the Form loads: read the values (the last 47 fields of the reply), or tell the user and close
         /// </summary>
         private void Form_SelectServiceType_Load(object sender, EventArgs e)
         {
@@ -43,6 +43,11 @@ namespace RH_125AT
                 {
                     checkedListBox1.SetItemChecked(i, reply[reply.Length - ServiceTypeNames.Length + i] == "1");
                 }
+            }
+            else
+            {
+                MessageBox.Show("The service types could not be read.", Text);
+                Close();
             }
         }
 

@@ -52,7 +52,7 @@ namespace RH_125AT
         }
 
         /// <summary>
-        /// The event handler when the Form loads: read the keys (the last 100 fields of the reply)
+        /// The event handler when the Form loads: read the keys (the last 100 fields of the reply), or tell the user and close
         /// </summary>
         private void Form_SettingQuickKeys_Load(object sender, EventArgs e)
         {
@@ -63,6 +63,12 @@ namespace RH_125AT
                 {
                     Keys[i] = reply[reply.Length - Keys.Length + i] == "1";
                 }
+            }
+            else
+            {
+                MessageBox.Show("The quick keys could not be read.", Text);
+                Close();
+                return;
             }
             ShowKeys(0);
         }

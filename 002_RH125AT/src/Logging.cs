@@ -49,7 +49,7 @@ namespace RH_125AT
         {
             if (hFile != null)
             {
-                hFile.WriteLine(DateTime.Now.ToString(@"hh:mm:ss.fff") + "\t" + s);
+                hFile.WriteLine(DateTime.Now.ToString(@"HH:mm:ss.fff") + "\t" + s);
             }
         }
         

@@ -795,7 +795,6 @@ namespace ScannerStub
                     Node t = fto[ftoPos];
                     e.Add(El("ToneOutChannel", "Name", t.Name, "Index", t.Index, "Avoid", t.Avoid, "Hold", OnOff(t.Hold), "Freq", Mhz(t.Freq),
                              "Mod", t.Mod, "CH_No", ftoPos + 1, "ToneA", t.Tone, "ToneB", t.ToneB, "LVL", 0, "IFX", "Off"));
-                    e.Add(WxChannel());     // Form2's tone_out table reads LVL and IFX from WxChannel
                     break;
                 case "wx_alert":
                     e.Add(El("WxMode", "Mode", "Normal", "SAME", "All FIPS"));

@@ -92,7 +92,7 @@ namespace RH_125AT.Tests
                 main.Show("plain_text");
                 List<string> lines = Ui.Run(() => Ui.Field<XmlElement>(main.Form, "xmlScannerInfo").GetElementsByTagName("PlainText").Cast<XmlElement>().Select(e => e.GetAttribute("Text")).ToList());
                 Assert.NotEmpty(lines);
-                Assert.Equal(string.Join("\r", lines), main.Text("opt_PlanText").TrimEnd('\r', '\n'));
+                Assert.Equal(string.Join("\n", lines), main.Text("opt_PlanText"));
             }
         }
 
