@@ -18,7 +18,7 @@ namespace RH_125AT
         {
             this.components = new System.ComponentModel.Container();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.textBox＿Modulation = new System.Windows.Forms.TextBox();
+            this.textBox_Modulation = new System.Windows.Forms.TextBox();
             this.textBox_FavoritesListName = new System.Windows.Forms.TextBox();
             this.textBox_ServiceType = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
@@ -56,7 +56,7 @@ namespace RH_125AT
             this.opt_Index3A = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.tabPage_1button = new System.Windows.Forms.TabPage();
-            this.panel炉1button = new System.Windows.Forms.Panel();
+            this.panel_1buttonTab = new System.Windows.Forms.Panel();
             this.panel_1button = new System.Windows.Forms.TableLayoutPanel();
             this.button_1A = new System.Windows.Forms.Button();
             this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
@@ -320,7 +320,7 @@ namespace RH_125AT
             this.tableLayoutPanel4.SuspendLayout();
             this.tableLayoutPanel3.SuspendLayout();
             this.tabPage_1button.SuspendLayout();
-            this.panel炉1button.SuspendLayout();
+            this.panel_1buttonTab.SuspendLayout();
             this.panel_1button.SuspendLayout();
             this.tableLayoutPanel11.SuspendLayout();
             this.tabPage_CC.SuspendLayout();
@@ -376,13 +376,13 @@ namespace RH_125AT
             this.timer1.Interval = 50;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
-            // textBox＿Modulation
+            // textBox_Modulation
             // 
-            this.textBox＿Modulation.Location = new System.Drawing.Point(294, 7);
-            this.textBox＿Modulation.Name = "textBox＿Modulation";
-            this.textBox＿Modulation.ReadOnly = true;
-            this.textBox＿Modulation.Size = new System.Drawing.Size(100, 19);
-            this.textBox＿Modulation.TabIndex = 3;
+            this.textBox_Modulation.Location = new System.Drawing.Point(294, 7);
+            this.textBox_Modulation.Name = "textBox_Modulation";
+            this.textBox_Modulation.ReadOnly = true;
+            this.textBox_Modulation.Size = new System.Drawing.Size(100, 19);
+            this.textBox_Modulation.TabIndex = 3;
             // 
             // textBox_FavoritesListName
             // 
@@ -786,7 +786,7 @@ namespace RH_125AT
             // 
             // tabPage_1button
             // 
-            this.tabPage_1button.Controls.Add(this.panel炉1button);
+            this.tabPage_1button.Controls.Add(this.panel_1buttonTab);
             this.tabPage_1button.Location = new System.Drawing.Point(4, 22);
             this.tabPage_1button.Name = "tabPage_1button";
             this.tabPage_1button.Padding = new System.Windows.Forms.Padding(3);
@@ -795,14 +795,14 @@ namespace RH_125AT
             this.tabPage_1button.Text = "Search";
             this.tabPage_1button.UseVisualStyleBackColor = true;
             // 
-            // panel炉1button
+            // panel_1buttonTab
             // 
-            this.panel炉1button.Controls.Add(this.panel_1button);
-            this.panel炉1button.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel炉1button.Location = new System.Drawing.Point(3, 3);
-            this.panel炉1button.Name = "panel炉1button";
-            this.panel炉1button.Size = new System.Drawing.Size(966, 352);
-            this.panel炉1button.TabIndex = 0;
+            this.panel_1buttonTab.Controls.Add(this.panel_1button);
+            this.panel_1buttonTab.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_1buttonTab.Location = new System.Drawing.Point(3, 3);
+            this.panel_1buttonTab.Name = "panel_1buttonTab";
+            this.panel_1buttonTab.Size = new System.Drawing.Size(966, 352);
+            this.panel_1buttonTab.TabIndex = 0;
             // 
             // panel_1button
             // 
@@ -1345,7 +1345,7 @@ namespace RH_125AT
             this.panel_Fooder_Conventional.Controls.Add(this.label8);
             this.panel_Fooder_Conventional.Controls.Add(this.textBox_Frequency);
             this.panel_Fooder_Conventional.Controls.Add(this.label5);
-            this.panel_Fooder_Conventional.Controls.Add(this.textBox＿Modulation);
+            this.panel_Fooder_Conventional.Controls.Add(this.textBox_Modulation);
             this.panel_Fooder_Conventional.Controls.Add(this.label4);
             this.panel_Fooder_Conventional.Controls.Add(this.textBox_ServiceType);
             this.panel_Fooder_Conventional.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -3395,7 +3395,7 @@ namespace RH_125AT
             this.tableLayoutPanel3.ResumeLayout(false);
             this.tableLayoutPanel3.PerformLayout();
             this.tabPage_1button.ResumeLayout(false);
-            this.panel炉1button.ResumeLayout(false);
+            this.panel_1buttonTab.ResumeLayout(false);
             this.panel_1button.ResumeLayout(false);
             this.panel_1button.PerformLayout();
             this.tableLayoutPanel11.ResumeLayout(false);

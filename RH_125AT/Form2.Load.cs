@@ -111,7 +111,7 @@ namespace RH_125AT
                 new GuiOption(opt_Hold3B, "Department", "Hold"),
                 new GuiOption(opt_Hold3C, "ConvFrequency", "Hold"),
                 new GuiOption(textBox_Frequency, "ConvFrequency", "Freq"),
-                new GuiOption(textBox＿Modulation, "ConvFrequency", "Mod"),
+                new GuiOption(textBox_Modulation, "ConvFrequency", "Mod"),
                 new GuiOption(textBox_ServiceType, "ConvFrequency", "SvcType"),
                 new GuiOption(textBox_P_Chan, "ConvFrequency", "P_Ch"),
                 new GuiOption(opt_ntag_fl, "MonitorList", "N_Tag"),

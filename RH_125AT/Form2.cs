@@ -19,7 +19,7 @@ namespace RH_125AT
 		#region Controls
 
 		System.Windows.Forms.Timer timer1;
-		TextBox textBox＿Modulation;
+		TextBox textBox_Modulation;
 		TextBox textBox_FavoritesListName;
 		TextBox textBox_ServiceType;
 		Label label3;
@@ -43,7 +43,7 @@ namespace RH_125AT
 		Button button_B;
 		Button button_C;
 		TabPage tabPage_1button;
-		Panel panel炉1button;
+		Panel panel_1buttonTab;
 		TableLayoutPanel tableLayoutPanel_Primary;
 		TabControl tabControl3;
 		TabPage tabPage_Header_ScanMode;
