@@ -6,22 +6,22 @@ namespace RH_125AT {
        
         #region イベント
         private void currentActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-            Form_SelectSystemForAnalyzeMode frmSsmam = new Form_SelectSystemForAnalyzeMode(this.rcmd,null,0);
+            Form_SelectSystemForAnalyzeMode frm_ssfam0 = new Form_SelectSystemForAnalyzeMode(this.rcmd,null,0);
 
-            if(frmSsmam.ShowDialog() == DialogResult.OK) {
-                string selected_geo = frmSsmam.SelectedIndex;
+            if(frm_ssfam0.ShowDialog() == DialogResult.OK) {
+                string selected_fl = frm_ssfam0.SelectedIndex;
 
-                Form_SelectSystemForAnalyzeMode frm_ssfam = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_geo, 1);
+                Form_SelectSystemForAnalyzeMode frm_ssfam1 = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_fl, 1);
 
-                if(frm_ssfam.ShowDialog() == DialogResult.OK) {
-                    string selected_tcm = frm_ssfam.SelectedIndex;
+                if(frm_ssfam1.ShowDialog() == DialogResult.OK) {
+                    string selected_sys = frm_ssfam1.SelectedIndex;
 
-                    Form_SelectSystemForAnalyzeMode frm_ssfam2 = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_tcm, 2);
+                    Form_SelectSystemForAnalyzeMode frm_ssfam2 = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_sys, 2);
 
                     if(frm_ssfam2.ShowDialog() == DialogResult.OK) {
-                        string selected_cu = frm_ssfam2.SelectedIndex;
+                        string selected_site = frm_ssfam2.SelectedIndex;
 
-                        Form_CurrentActivity frm = new Form_CurrentActivity(this.rcmd, selected_cu);
+                        Form_CurrentActivity frm = new Form_CurrentActivity(this.rcmd, selected_site);
                         frm.ShowDialog();
                     }
                 }
@@ -29,22 +29,22 @@ namespace RH_125AT {
         }
 
         private void lCNMonitorToolStripMenuItem_Click(object sender, EventArgs e) {
-            Form_SelectSystemForAnalyzeMode frmSsmam = new Form_SelectSystemForAnalyzeMode(this.rcmd,null,0);
+            Form_SelectSystemForAnalyzeMode frm_ssfam0 = new Form_SelectSystemForAnalyzeMode(this.rcmd,null,0);
 
-            if(frmSsmam.ShowDialog() == DialogResult.OK) {
-                string selected_geo = frmSsmam.SelectedIndex;
+            if(frm_ssfam0.ShowDialog() == DialogResult.OK) {
+                string selected_fl = frm_ssfam0.SelectedIndex;
 
-                Form_SelectSystemForAnalyzeMode frm_ssfam = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_geo, 1);
+                Form_SelectSystemForAnalyzeMode frm_ssfam1 = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_fl, 1);
 
-                if(frm_ssfam.ShowDialog() == DialogResult.OK) {
-                    string selected_tcm = frm_ssfam.SelectedIndex;
+                if(frm_ssfam1.ShowDialog() == DialogResult.OK) {
+                    string selected_sys = frm_ssfam1.SelectedIndex;
 
-                    Form_SelectSystemForAnalyzeMode frm_ssfam2 = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_tcm, 2);
+                    Form_SelectSystemForAnalyzeMode frm_ssfam2 = new Form_SelectSystemForAnalyzeMode(this.rcmd, selected_sys, 2);
 
                     if(frm_ssfam2.ShowDialog() == DialogResult.OK) {
-                        string selected_cu = frm_ssfam2.SelectedIndex;
+                        string selected_site = frm_ssfam2.SelectedIndex;
 
-                        Form_LcnMonitor frm = new Form_LcnMonitor(this.rcmd, selected_cu);
+                        Form_LcnMonitor frm = new Form_LcnMonitor(this.rcmd, selected_site);
                         frm.ShowDialog();
                     }
                 }

@@ -582,56 +582,56 @@ namespace RH_125AT
 
         private void button_1A_MouseWheel(object sender, MouseEventArgs e)
         {
-            String rmtElement = null;
-            String rmtAttribute = null;
-            String parentElement = null;
-            String parentAttribute = null;
+            String GsiElement = null;
+            String GsiParentElement = null;
+            String GsiAttribute = null;
+            String rmtRRR = null;
             switch (LastScreenMode)
             {
                 case "custom_search":
-                    rmtElement = "CS_FREQ";
-                    rmtAttribute = "SrchFrequency";
+                    rmtRRR = "CS_FREQ";
+                    GsiElement = "SrchFrequency";
 
-                    parentElement = "Freq";
-                    parentAttribute = "SearchBanks";
+                    GsiAttribute = "Freq";
+                    GsiParentElement = "SearchBanks";
                     break;
 
                 case "quick_search":
-                    rmtElement = "QS_FREQ";
-                    rmtAttribute = "SrchFrequency";
+                    rmtRRR = "QS_FREQ";
+                    GsiElement = "SrchFrequency";
 
-                    parentElement = "Freq";
+                    GsiAttribute = "Freq";
                     break;
 
                 case "close_call":
-                    rmtElement = "CC";
-                    rmtAttribute = "SrchFrequency";
+                    rmtRRR = "CC";
+                    GsiElement = "SrchFrequency";
 
-                    parentElement = "Freq";
+                    GsiAttribute = "Freq";
                     break;
 
                 case "cc_searching":
-                    rmtElement = "SrchFrequency";
-                    rmtAttribute = "SrchFrequency";
+                    rmtRRR = "SrchFrequency";
+                    GsiElement = "SrchFrequency";
 
-                    parentElement = "Freq";
+                    GsiAttribute = "Freq";
                     break;
 
 
                 case "tone_out":
-                    rmtElement = "FTO";
-                    rmtAttribute = "ToneOutChannel";
+                    rmtRRR = "FTO";
+                    GsiElement = "ToneOutChannel";
                     break;
 
                 case "wx_alert":
-                    rmtElement = "WX";
-                    rmtAttribute = "WxChannel";
+                    rmtRRR = "WX";
+                    GsiElement = "WxChannel";
                     break;
 
                 case "repeater_find":
-                    rmtElement = "RPTR_FREQ";
-                    rmtAttribute = "SrchFrequency";
-                    parentElement = "Freq";
+                    rmtRRR = "RPTR_FREQ";
+                    GsiElement = "SrchFrequency";
+                    GsiAttribute = "Freq";
                     break;
 
                 case "reverse_frequency":
@@ -643,7 +643,7 @@ namespace RH_125AT
                     return;
             }
 
-            button_MouseWheel(rmtAttribute, parentAttribute, parentElement, rmtElement, e);
+            button_MouseWheel(GsiElement, GsiParentElement, GsiAttribute, rmtRRR, e);
         }
 
         private void button_Discovery_MouseDown(object sender, MouseEventArgs e)
@@ -1167,21 +1167,21 @@ namespace RH_125AT
             if (frm1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return;
 
-            String sys = frm1.SelectedIndex;
+            String fl = frm1.SelectedIndex;
 
-            Form_SelectSystemForAnalyzeMode frm2 = new Form_SelectSystemForAnalyzeMode(rcmd, sys, 1);
+            Form_SelectSystemForAnalyzeMode frm2 = new Form_SelectSystemForAnalyzeMode(rcmd, fl, 1);
             if (frm2.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return;
 
-            String dept = frm2.SelectedIndex;
+            String sys = frm2.SelectedIndex;
 
-            Form_SelectSystemForAnalyzeMode frm3 = new Form_SelectSystemForAnalyzeMode(rcmd, dept, 2);
+            Form_SelectSystemForAnalyzeMode frm3 = new Form_SelectSystemForAnalyzeMode(rcmd, sys, 2);
             if (frm3.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return;
 
-            String chn = frm3.SelectedIndex;
+            String site = frm3.SelectedIndex;
 
-            Form_LcnFinder frm4 = new Form_LcnFinder(rcmd, chn);
+            Form_LcnFinder frm4 = new Form_LcnFinder(rcmd, site);
             frm4.ShowDialog();
         }
 
