@@ -23,7 +23,7 @@ namespace RH_125AT
 		private void GsiResponse(XmlElement xmlRoot)
         {               
             XmlNodeList xnValue = xmlRoot.GetElementsByTagName("ScannerInfo");
-            XmlElement TmpElement = (XmlElement)xnValue.Item(0);
+            XmlElement TmpElement;
             if (xnValue.Count > 0)
                 TmpElement = (XmlElement)xnValue.Item(0);
             else

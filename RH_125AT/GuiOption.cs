@@ -50,7 +50,7 @@ namespace RH_125AT
                 TextBox.TabStop = false;
                 TextBox.ReadOnly = true;
                 Panel.Controls.Add(TextBox);
-                control = TextBox as Control;
+                control = TextBox;
             }
             else
             {

@@ -14,18 +14,18 @@ namespace RH_125AT {
 		}
 
 		internal void SetRxStatus(string Status, uint Time) {
-			uint num = Time / 2;
+			uint index = Time / 2;
 			if (Time < 120) {
-				if (!this.RxStatus[(int) num]) {
-					this.RxStatus[(int) num] = Status == "1";
+				if (!this.RxStatus[index]) {
+					this.RxStatus[index] = Status == "1";
 				}
 			}
 		}
 
 		internal bool GetRxStatus(uint Time) {
-			uint num = Time / 2;
+			uint index = Time / 2;
 			if (Time < 120) {
-				return this.RxStatus[(int) num];
+				return this.RxStatus[index];
 			}
 			return false;
 		}

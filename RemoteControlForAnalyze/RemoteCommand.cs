@@ -333,19 +333,18 @@ namespace RemoteControlForAnalyze
             control.EndUpdate();
         }
 
-        public XmlElement SendGLTCommand(string type, string xxx1 )// GLT
+        public XmlElement SendGLTCommand(string type, string parentIndex )// GLT
         {
             try
             {
                 string command = "GLT," + type;
 
-                if (!string.IsNullOrEmpty(xxx1))
+                if (!string.IsNullOrEmpty(parentIndex))
                 {
-                    command += "," + xxx1;
+                    command += "," + parentIndex;
                 }
                 // (lib_HH380) GLT,FL read xml
-                XmlElement xmlElement = xml.Send_Command(command);
-                return xmlElement;
+                return xml.Send_Command(command);
             }
             catch (Exception) { }
 

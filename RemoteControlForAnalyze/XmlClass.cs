@@ -138,7 +138,7 @@ namespace RemoteControlForAnalyze
         private void AddXmlElement(XmlElement xml_data)
         {
             XmlDocument temp_doc = GetXmlBuffer().OwnerDocument;
-            XmlNode import_data = temp_doc.ImportNode(xml_data as XmlNode, true);
+            XmlNode import_data = temp_doc.ImportNode(xml_data, true);
             XmlNode import_head = temp_doc.DocumentElement;
 
             foreach (XmlNode tt in import_data.ChildNodes)
