@@ -7,9 +7,9 @@ using Xunit;
 namespace RH_125AT.Tests
 {
     /// <summary>
-    /// Issue 4: quick keys, number tag, service types and location (Tool menu)
+    /// Quick keys, number tag, service types and location (Tool menu)
     /// </summary>
-    public class Issue4Tests
+    public class ToolMenuTests
     {
         /// <summary>Waits for the quick keys window that a menu item opened, with its keys read</summary>
         static Form_SettingQuickKeys QuickKeys()

@@ -11,9 +11,9 @@ using Xunit;
 namespace RH_125AT.Tests
 {
     /// <summary>
-    /// Issue 2: start, connect, and follow the scanner's screen
+    /// Start, connect, and follow the scanner's screen
     /// </summary>
-    public class Issue2Tests
+    public class MainWindowTests
     {
         [Fact]
         public void Cancel_in_the_connection_dialog_quits_without_a_link()

@@ -5,9 +5,9 @@ using Xunit;
 namespace RH_125AT.Tests
 {
     /// <summary>
-    /// Issue 3: hold, avoid, scroll and change mode from the main window
+    /// Hold, avoid, scroll and change mode from the main window
     /// </summary>
-    public class Issue3Tests
+    public class ScanControlTests
     {
         static Color BackColor(MainWindow main, string button)
         {

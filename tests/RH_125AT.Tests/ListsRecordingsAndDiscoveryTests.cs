@@ -6,9 +6,9 @@ using Xunit;
 namespace RH_125AT.Tests
 {
     /// <summary>
-    /// Issue 5: avoid lists, recording and playback, discovery sessions
+    /// Avoid lists, recording and playback, discovery sessions
     /// </summary>
-    public class Issue5Tests
+    public class ListsRecordingsAndDiscoveryTests
     {
         static string[] Rows(Form form, int column = 0)
         {

@@ -9,9 +9,9 @@ using Xunit;
 namespace RH_125AT.Tests
 {
     /// <summary>
-    /// Issue 6: the analyze windows (LCN Finder, LCN Monitor, Current Activity, RF power plot)
+    /// The analyze windows (LCN Finder, LCN Monitor, Current Activity, RF power plot)
     /// </summary>
-    public class Issue6Tests
+    public class AnalyzeWindowTests
     {
         /// <summary>Waits for the next picker, chooses the row named so (or Cancel for null), returns the names it listed</summary>
         static string[] Pick(string name)
